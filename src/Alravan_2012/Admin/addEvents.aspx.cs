@@ -25,6 +25,7 @@ public partial class Admin_AddEvents : System.Web.UI.Page,IButtonEvents,IEventsD
 
     protected void Page_Load(object sender, EventArgs e)
     {
+        GrdEventsImages.PageIndexChanging += new GridViewPageEventHandler(GrdEventsImages_PageIndexChanging);
         if (!IsPostBack)
         {
              _EDV = new AlravanMVP.Presenters.EventDetailsPresenter(this, new DataAccess("DBServer", "DBCredential"), true);
@@ -143,13 +144,16 @@ public partial class Admin_AddEvents : System.Web.UI.Page,IButtonEvents,IEventsD
         id =  Request.QueryString["EventTitle"].ToString();
 
         DataTable dtEvents = AdObjComm.GetEventImages(id);
-        if (dtEvents.Rows.Count > 0)
-        {
-            GrdEventsImages.DataSource = dtEvents;
-            GrdEventsImages.DataBind();
-            ShowUpDown();
-        }
+        GrdEventsImages.DataSource = dtEvents;
+        GrdEventsImages.DataBind();
+        ShowUpDown();
 
+    }
+
+    protected void GrdEventsImages_PageIndexChanging(object sender, GridViewPageEventArgs e)
+    {
+        GrdEventsImages.PageIndex = e.NewPageIndex;
+        BindImageGrid();
     }
 
     private void ShowUpDown()
