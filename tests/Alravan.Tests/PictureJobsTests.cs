@@ -34,6 +34,25 @@ namespace Alravan.Tests
         }
 
         [Fact]
+        public async Task An_upload_that_cannot_be_stored_shows_why()
+        {
+            using (TestEvent Event = new TestEvent(new[] { "first.jpg" }))
+            {
+                string Url = Site.AddPicturesUrl(Event);
+                string Html = await Site.Get(Url);
+
+                HttpResponseMessage Response = await Site.PostBack(Url, Html, new Dictionary<string, string>
+                {
+                    { "txtEventTitle", new string('t', 201) }, { "btnUpload", "Upload" }
+                }, "photo.jpg");
+
+                Site.Assert200(Response);
+                Assert.Contains("_lbl\">Data too long", await Response.Content.ReadAsStringAsync());
+                Assert.Single(Event.Stored());
+            }
+        }
+
+        [Fact]
         public async Task Delete_removes_the_picture_and_the_grid_shows_what_is_left()
         {
             using (TestEvent Event = new TestEvent(new[] { "only.jpg" }))
