@@ -21,5 +21,16 @@ namespace Alravan.Tests
                 Assert.Equal(new[] { Ids[0], Ids[1] }, Site.RowsWith(Html, "btndown"));
             }
         }
+
+        [Fact]
+        public async Task Shows_only_the_events_own_pictures_also_without_a_title_in_the_link()
+        {
+            using (TestEvent Event = new TestEvent(new[] { "a.jpg" }))
+            using (TestEvent SameTitle = new TestEvent(new[] { "b.jpg" }, null, "Stored description", Event.Title))
+            {
+                Assert.Equal(new[] { "a.jpg" }, Site.GridImages(await Site.Get(Site.AddPicturesUrl(Event))));
+                Assert.Equal(new[] { "a.jpg" }, Site.GridImages(await Site.Get("AddPictures.aspx?EventID=" + Event.EventID)));
+            }
+        }
     }
 }

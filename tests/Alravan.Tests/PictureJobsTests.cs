@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -22,7 +23,8 @@ namespace Alravan.Tests
 
                 HttpResponseMessage Response = await Site.PostBack(Url, Html, Upload, "photo.PNG");
                 Site.Assert200(Response);
-                string Stored = "photo_" + Event.Title + ".png";
+                string Stored = Event.Stored().Last();
+                Assert.Matches("^photo_" + Regex.Escape(Event.Title) + "_[0-9a-f]{32}\\.png$", Stored);
                 Assert.Equal(new[] { "first.jpg|1", Stored + "|2" }, Event.Stored("ImageName, DisplayOrder"));
                 Assert.Equal(Event.EventID + "|" + Event.Title + "|New picture|True", Event.Stored("EventID, EventTitle, Description, Activate").Last());
                 Assert.Equal(new[] { "first.jpg", Stored }, Site.GridImages(await Response.Content.ReadAsStringAsync()));
@@ -30,6 +32,10 @@ namespace Alravan.Tests
 
                 Site.Assert200(await Site.PostBack(Url, Html, Upload, "notes.txt"));
                 Assert.Equal(2, Event.Stored().Count);
+
+                // a second picture of the same name keeps the first one's file
+                Site.Assert200(await Site.PostBack(Url, Html, Upload, "photo.PNG"));
+                Assert.Equal(3, Event.Stored().Distinct().Count());
             }
         }
 

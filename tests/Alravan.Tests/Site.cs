@@ -108,17 +108,17 @@ namespace Alravan.Tests
         public readonly string Title;
 
         // Pictures are stored in the order given, each with the display order that goes with it.
-        public TestEvent(string[] Pictures, int[] DisplayOrders = null, string Description = "Stored description")
+        public TestEvent(string[] Pictures, int[] DisplayOrders = null, string Description = "Stored description", string Title = null)
         {
             lock (Ids)
             {
                 EventID = Ids.Next(100000, int.MaxValue);
             }
-            Title = "Spring Fair " + EventID;
+            this.Title = Title ?? "Spring Fair " + EventID;
             for (int i = 0; i < Pictures.Length; i++)
             {
                 Execute("INSERT INTO EventGallery (EventID, EventTitle, Description, Activate, ImageName, DisplayOrder) VALUES (@p0, @p1, @p2, 1, @p3, @p4)",
-                    EventID, Title, Description, Pictures[i], DisplayOrders == null ? i + 1 : DisplayOrders[i]);
+                    EventID, this.Title, Description, Pictures[i], DisplayOrders == null ? i + 1 : DisplayOrders[i]);
             }
         }
 

@@ -52,11 +52,14 @@ namespace Alravan.Tests
         }
 
         [Fact]
-        public async Task Save_with_an_empty_description_stores_nothing()
+        public async Task Save_with_an_empty_description_stores_nothing_and_says_why()
         {
             using (TestEvent Event = new TestEvent(new[] { "a.jpg" }))
             {
-                AssertRedirectsToTheList(await Press(Event, "btnSave", "", "Other title"));
+                HttpResponseMessage Response = await Press(Event, "btnSave", "", "Other title");
+
+                Site.Assert200(Response);
+                Assert.Contains("alert('Please Enter Description');", await Response.Content.ReadAsStringAsync());
 
                 Assert.Equal(new[] { Event.Title + "|Stored description" }, Event.Stored("EventTitle, Description"));
             }

@@ -16,11 +16,11 @@ namespace AlravanMVP.General
         }
 
         // The event's pictures in display order; ImageName is the picture's app-relative URL.
-        public DataTable GetEventImages(string EventTitle)
+        public DataTable GetEventImages(int EventID)
         {
             return _DataAccess.GetDataTable(
                 "SELECT ImageID, CONCAT('~/Upload/Gallery/', ImageName) AS ImageName FROM EventGallery " +
-                "WHERE EventTitle = @p0 ORDER BY DisplayOrder", EventTitle);
+                "WHERE EventID = @p0 ORDER BY DisplayOrder", EventID);
         }
 
         // Stores a new picture (ImageID -1) as the event's last one.

@@ -27,13 +27,16 @@ namespace AlravanMVP.Presenters
             }
         }
 
-        // Stores the view's title, description and Activate for all pictures of its event, once the view accepts them.
-        public void Save()
+        // Stores the view's title, description and Activate for all pictures of its event, once the view accepts them;
+        // false when it does not.
+        public bool Save()
         {
             if (_View.validateUI())
             {
                 _AdObjComm.UpdateEventDetails(_View.EventID, _View.EventTitle, _View.Description, _View.Activate);
+                return true;
             }
+            return false;
         }
     }
 }

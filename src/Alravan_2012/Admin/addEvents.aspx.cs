@@ -112,7 +112,7 @@ public partial class Admin_AddEvents : System.Web.UI.Page,IButtonEvents,IEventsD
             
             fname1 = Server.MapPath("~/Upload/Gallery") + "/";
             
-           ImageName  = ToFileNamePart(fname) + "_" + ToFileNamePart(EventTitle) + "." + ext;
+           ImageName  = ToFileNamePart(fname) + "_" + ToFileNamePart(EventTitle) + "_" + Guid.NewGuid().ToString("N") + "." + ext;
             
 
             FileUpload1.SaveAs(fname1 + ImageName);
@@ -140,8 +140,8 @@ public partial class Admin_AddEvents : System.Web.UI.Page,IButtonEvents,IEventsD
 
     private void BindImageGrid()
     {
-        string id;
-        id =  Request.QueryString["EventTitle"].ToString();
+        int id;
+        id =  EventID;
 
         DataTable dtEvents = AdObjComm.GetEventImages(id);
         GrdEventsImages.DataSource = dtEvents;
@@ -206,7 +206,10 @@ public partial class Admin_AddEvents : System.Web.UI.Page,IButtonEvents,IEventsD
     public bool SaveButtonClicked()
     {
         bool boolRetVal = false;
-        _EDV.Save();
+        if (!_EDV.Save())
+        {
+            return boolRetVal;
+        }
         boolRetVal = true;
         Response.Redirect("AdminPictureMaster.aspx");
         return boolRetVal;
