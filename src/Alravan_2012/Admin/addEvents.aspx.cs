@@ -72,7 +72,6 @@ public partial class Admin_AddEvents : System.Web.UI.Page,IButtonEvents,IEventsD
         if (FileUpload1.HasFile)
         {
 
-            String Path = Server.MapPath("~/Upload/Gallery") + "/";
             string FileNm=FileUpload1.PostedFile.FileName;
             if (FileNm.EndsWith(".jpg") ||FileNm .EndsWith(".png") ||FileNm .EndsWith(".gif") ||FileNm .EndsWith(".JPG") ||FileNm .EndsWith(".PNG") || FileNm.EndsWith(".GIF"))
             {
@@ -105,17 +104,17 @@ public partial class Admin_AddEvents : System.Web.UI.Page,IButtonEvents,IEventsD
     {
         try
         {
-            string fname,fname1;
+            string fname,GalleryFolder;
 
             fname = System.IO.Path.GetFileName(FileUpload1.PostedFile.FileName);
             fname = fname.Substring(0, fname.LastIndexOf('.'));
             
-            fname1 = Server.MapPath("~/Upload/Gallery") + "/";
+            GalleryFolder = Server.MapPath("~/Upload/Gallery") + "/";
             
            ImageName  = ToFileNamePart(fname) + "_" + ToFileNamePart(EventTitle) + "_" + Guid.NewGuid().ToString("N") + "." + ext;
             
 
-            FileUpload1.SaveAs(fname1 + ImageName);
+            FileUpload1.SaveAs(GalleryFolder + ImageName);
             AdObjComm.SaveEventGallery(EventID, ImageID, EventTitle, Description, Activate, ImageName);
 
             BindImageGrid();
@@ -140,10 +139,7 @@ public partial class Admin_AddEvents : System.Web.UI.Page,IButtonEvents,IEventsD
 
     private void BindImageGrid()
     {
-        int id;
-        id =  EventID;
-
-        DataTable dtEvents = AdObjComm.GetEventImages(id);
+        DataTable dtEvents = AdObjComm.GetEventImages(EventID);
         GrdEventsImages.DataSource = dtEvents;
         GrdEventsImages.DataBind();
         ShowUpDown();
@@ -301,7 +297,7 @@ public partial class Admin_AddEvents : System.Web.UI.Page,IButtonEvents,IEventsD
             {
                 StateManager.SaveState("dtEvents", new DataTable());
             }
-            return (DataTable)StateManager.GetState<DataTable>("dtEvents");
+            return StateManager.GetState<DataTable>("dtEvents");
         }
         set { StateManager.SaveState("dtEvents", value); }
     }
