@@ -202,12 +202,11 @@ public partial class Admin_AddEvents : System.Web.UI.Page,IButtonEvents,IEventsD
     public bool SaveButtonClicked()
     {
         bool boolRetVal = false;
-        if (!_EDV.Save())
+        if (_EDV.Save())
         {
-            return boolRetVal;
+            boolRetVal = true;
+            Response.Redirect("AdminPictureMaster.aspx");
         }
-        boolRetVal = true;
-        Response.Redirect("AdminPictureMaster.aspx");
         return boolRetVal;
     }
 
